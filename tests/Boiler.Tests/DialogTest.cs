@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
-using Boiler;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
