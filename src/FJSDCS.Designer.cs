@@ -55,7 +55,7 @@ namespace Boiler
             this.ZQYLSDTJWQY = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
             this.GLYLJDXZ = new System.Windows.Forms.Button();
-            this.SCYLJGXZ = new System.Windows.Forms.Button();
+            this.CSYLJGXZ = new System.Windows.Forms.Button();
             this.CSYLJGWX = new System.Windows.Forms.Button();
             this.label15 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -363,7 +363,7 @@ namespace Boiler
             this.panel1.BackColor = System.Drawing.Color.Transparent;
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.GLYLJDXZ);
-            this.panel1.Controls.Add(this.SCYLJGXZ);
+            this.panel1.Controls.Add(this.CSYLJGXZ);
             this.panel1.Controls.Add(this.CSYLJGWX);
             this.panel1.Controls.Add(this.label15);
             this.panel1.Controls.Add(this.label4);
@@ -388,17 +388,17 @@ namespace Boiler
             this.GLYLJDXZ.UseVisualStyleBackColor = true;
             this.GLYLJDXZ.Click += new System.EventHandler(this.GLYLJDXZ_Click_1);
             // 
-            // SCYLJGXZ
+            // CSYLJGXZ
             // 
-            this.SCYLJGXZ.FlatAppearance.BorderSize = 0;
-            this.SCYLJGXZ.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.SCYLJGXZ.Image = global::Boiler.Properties.Resources.fx2;
-            this.SCYLJGXZ.Location = new System.Drawing.Point(153, 232);
-            this.SCYLJGXZ.Name = "SCYLJGXZ";
-            this.SCYLJGXZ.Size = new System.Drawing.Size(40, 40);
-            this.SCYLJGXZ.TabIndex = 172;
-            this.SCYLJGXZ.UseVisualStyleBackColor = true;
-            this.SCYLJGXZ.Click += new System.EventHandler(this.SCYLJGXZ_Click);
+            this.CSYLJGXZ.FlatAppearance.BorderSize = 0;
+            this.CSYLJGXZ.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.CSYLJGXZ.Image = global::Boiler.Properties.Resources.fx2;
+            this.CSYLJGXZ.Location = new System.Drawing.Point(153, 232);
+            this.CSYLJGXZ.Name = "CSYLJGXZ";
+            this.CSYLJGXZ.Size = new System.Drawing.Size(40, 40);
+            this.CSYLJGXZ.TabIndex = 172;
+            this.CSYLJGXZ.UseVisualStyleBackColor = true;
+            this.CSYLJGXZ.Click += new System.EventHandler(this.CSYLJGXZ_Click);
             // 
             // CSYLJGWX
             // 
@@ -797,7 +797,7 @@ namespace Boiler
         private System.Windows.Forms.Button XHBYXQY;
         private System.Windows.Forms.Button XHBYX;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button SCYLJGXZ;
+        private System.Windows.Forms.Button CSYLJGXZ;
         private System.Windows.Forms.Button CSYLJGWX;
         private System.Windows.Forms.Label label15;
     }

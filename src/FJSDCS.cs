@@ -221,13 +221,13 @@ namespace Boiler
             }
             if (Form1.I1_4)
             {
-                SCYLJGXZ.Visible = true;
+                CSYLJGXZ.Visible = true;
 
                 CSYLJGWX.Visible = false;
             }
             else
             {
-                SCYLJGXZ.Visible = false;
+                CSYLJGXZ.Visible = false;
 
                 CSYLJGWX.Visible = true;
             }
@@ -319,7 +319,7 @@ namespace Boiler
             Form1.I1_4 = true;
         }
 
-        private void SCYLJGXZ_Click(object sender, EventArgs e)
+        private void CSYLJGXZ_Click(object sender, EventArgs e)
         {
             Form1.I1_4 = false;
         }

@@ -14,7 +14,7 @@ namespace Boiler.Tests
                 Toggle(dialog, "ZQYLCGWX", "ZQYLCGXZ", "I1_3");
                 Toggle(dialog, "GLSWJDWX", "GLSWJDXZ", "I0_3");
                 Toggle(dialog, "GLYLJDWX", "GLYLJDXZ", "I1_5");
-                Toggle(dialog, "CSYLJGWX", "SCYLJGXZ", "I1_4");
+                Toggle(dialog, "CSYLJGWX", "CSYLJGXZ", "I1_4");
                 Toggle(dialog, "GFJGZWX", "GFJGZXZ", "I0_0");
             });
         }
