@@ -386,7 +386,7 @@ namespace Boiler
             this.GLYLJDXZ.Size = new System.Drawing.Size(40, 40);
             this.GLYLJDXZ.TabIndex = 171;
             this.GLYLJDXZ.UseVisualStyleBackColor = true;
-            this.GLYLJDXZ.Click += new System.EventHandler(this.GLYLJDXZ_Click_1);
+            this.GLYLJDXZ.Click += new System.EventHandler(this.GLYLJDXZ_Click);
             // 
             // CSYLJGXZ
             // 
@@ -684,7 +684,7 @@ namespace Boiler
             this.SBWZTSXZ.Size = new System.Drawing.Size(40, 40);
             this.SBWZTSXZ.TabIndex = 169;
             this.SBWZTSXZ.UseVisualStyleBackColor = true;
-            this.SBWZTSXZ.Click += new System.EventHandler(this.button1_Click);
+            this.SBWZTSXZ.Click += new System.EventHandler(this.SBWZTSXZ_Click);
             // 
             // SBWZTSWX
             // 
@@ -696,7 +696,7 @@ namespace Boiler
             this.SBWZTSWX.Size = new System.Drawing.Size(40, 40);
             this.SBWZTSWX.TabIndex = 168;
             this.SBWZTSWX.UseVisualStyleBackColor = true;
-            this.SBWZTSWX.Click += new System.EventHandler(this.button2_Click);
+            this.SBWZTSWX.Click += new System.EventHandler(this.SBWZTSWX_Click);
             // 
             // FJSDCS
             // 
@@ -734,7 +734,7 @@ namespace Boiler
             this.Name = "FJSDCS";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "手动仿真";
-            this.Load += new System.EventHandler(this.Form10_Load);
+            this.Load += new System.EventHandler(this.FJSDCS_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.panel2.ResumeLayout(false);

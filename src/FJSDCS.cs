@@ -279,7 +279,7 @@ namespace Boiler
             Form1.GLHQL = (float)GLHQL.Value;
         }
 
-        private void Form10_Load(object sender, EventArgs e)
+        private void FJSDCS_Load(object sender, EventArgs e)
         {
             // Each assignment raises its ValueChanged handler, which writes the same value back to
             // Form1. The stored values must fit the spinner ranges; XCYQL's minimum is 1.
@@ -293,18 +293,12 @@ namespace Boiler
             Form1.XCYQL = (float)XCYQL.Value;
         }
 
-        /// <summary>
-        /// The designer wires this handler to SBWZTSWX, the button shown while captions are off.
-        /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void SBWZTSWX_Click(object sender, EventArgs e)
         {
             Form1.SBTSXZ = true;
         }
 
-        /// <summary>
-        /// The designer wires this handler to SBWZTSXZ, the button shown while captions are on.
-        /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void SBWZTSXZ_Click(object sender, EventArgs e)
         {
             Form1.SBTSXZ = false;
         }
@@ -334,7 +328,7 @@ namespace Boiler
             Form1.I0_4 = false;
         }
 
-        private void GLYLJDXZ_Click_1(object sender, EventArgs e)
+        private void GLYLJDXZ_Click(object sender, EventArgs e)
         {
             Form1.I1_5 = false;
         }
