@@ -80,7 +80,7 @@ namespace Boiler
             PLSC.Text = Form1.VW2100.ToString("f1");
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void HFCCZ_Click(object sender, EventArgs e)
         {
             PZ.Value = 2.0M;
             IZ.Value = 0.6M;
@@ -125,7 +125,7 @@ namespace Boiler
             label21 = new Label();
             label1 = new Label();
             label2 = new Label();
-            button3 = new Button();
+            HFCCZ = new Button();
             timer1 = new System.Windows.Forms.Timer(components);
             label20 = new Label();
             PLSC = new Label();
@@ -385,22 +385,22 @@ namespace Boiler
             label2.TabIndex = 162;
             label2.Text = "MPa";
             // 
-            // button3
+            // HFCCZ
             // 
-            button3.BackColor = Color.FromArgb(0, 152, 0);
-            button3.FlatAppearance.BorderSize = 0;
-            button3.FlatAppearance.MouseDownBackColor = Color.LawnGreen;
-            button3.FlatAppearance.MouseOverBackColor = Color.YellowGreen;
-            button3.FlatStyle = FlatStyle.Flat;
-            button3.Font = new Font("Microsoft YaHei UI", 12F, FontStyle.Regular, GraphicsUnit.Point);
-            button3.ForeColor = Color.White;
-            button3.Location = new Point(473, 275);
-            button3.Name = "button3";
-            button3.Size = new Size(119, 34);
-            button3.TabIndex = 145;
-            button3.Text = "恢复出厂值";
-            button3.UseVisualStyleBackColor = false;
-            button3.Click += button3_Click;
+            HFCCZ.BackColor = Color.FromArgb(0, 152, 0);
+            HFCCZ.FlatAppearance.BorderSize = 0;
+            HFCCZ.FlatAppearance.MouseDownBackColor = Color.LawnGreen;
+            HFCCZ.FlatAppearance.MouseOverBackColor = Color.YellowGreen;
+            HFCCZ.FlatStyle = FlatStyle.Flat;
+            HFCCZ.Font = new Font("Microsoft YaHei UI", 12F, FontStyle.Regular, GraphicsUnit.Point);
+            HFCCZ.ForeColor = Color.White;
+            HFCCZ.Location = new Point(473, 275);
+            HFCCZ.Name = "HFCCZ";
+            HFCCZ.Size = new Size(119, 34);
+            HFCCZ.TabIndex = 145;
+            HFCCZ.Text = "恢复出厂值";
+            HFCCZ.UseVisualStyleBackColor = false;
+            HFCCZ.Click += HFCCZ_Click;
             // 
             // timer1
             // 
@@ -559,7 +559,7 @@ namespace Boiler
             Controls.Add(label21);
             Controls.Add(label1);
             Controls.Add(label2);
-            Controls.Add(button3);
+            Controls.Add(HFCCZ);
             Controls.Add(label20);
             Controls.Add(PLSC);
             Controls.Add(label7);
@@ -643,7 +643,7 @@ namespace Boiler
 
         private Label label2;
 
-        private Button button3;
+        private Button HFCCZ;
 
         private System.Windows.Forms.Timer timer1;
 

@@ -36,7 +36,7 @@ namespace Boiler.Tests
             Form1.SWP = 3f;
             Form1.SWSX = 40f;
             Form1.TBYW = 0.7f;
-            Open<Form6>("BSBCS", dialog => Click(dialog, "button3"));
+            Open<Form6>("BSBCS", dialog => Click(dialog, "HFCCZ"));
             float[] factory = { 2.00f, 0.60f, 0.00f, 50.0f, 20.0f, 0.30f, 0.45f, 0.60f };
             for (int i = 0; i < members.Length; i++)
             {
